@@ -27,9 +27,10 @@ namespace ZalmeNo.Internal.Proto.Stellar {
         } else if (wireType == WireTypeOf(field)) {
           ((sc::IList) field.Accessor.GetValue(this)).Add(ReadValue(input, field, null));
         } else {
+          var list = (sc::IList) field.Accessor.GetValue(this);
           var packed = input.ReadBytes().CreateCodedInput();
           while (!packed.IsAtEnd) {
-            ((sc::IList) field.Accessor.GetValue(this)).Add(ReadValue(packed, field, null));
+            list.Add(ReadValue(packed, field, null));
           }
         }
       }
