@@ -1,7 +1,3 @@
-using System;
-using Google.Protobuf;
-using Google.Protobuf.Collections;
-using Google.Protobuf.Reflection;
 using pb = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;
 
